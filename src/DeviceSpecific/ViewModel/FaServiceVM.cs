@@ -2,7 +2,6 @@ using DevExpress.Xpf.Core;
 using FaModbusNs;
 using Sensor_Service_Software.FA5xx.Model;
 using Sensor_Service_Software.FA5xx.ViewModel;
-using Sensor_Service_Software.OI5xx.ViewModel;
 using MvvmFoundation.Wpf;
 using ModbusLib;
 using SensorData;
