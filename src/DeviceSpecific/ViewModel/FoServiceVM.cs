@@ -1,6 +1,5 @@
 using Sensor_Service_Software.FO5xx;
 using Sensor_Service_Software.FO5xx.ViewModel;
-using Sensor_Service_Software.OI5xx.ViewModel;
 using ModbusLib;
 using SensorData;
 

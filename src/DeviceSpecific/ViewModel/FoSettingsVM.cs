@@ -1,8 +1,5 @@
 using Sensor_Service_Software.FO5xx;
-using Sensor_Service_Software.FO5xx.Model;
 using Sensor_Service_Software.FO5xx.ViewModel;
-using Sensor_Service_Software.OI5xx;
-using Sensor_Service_Software.OI5xx.ViewModel;
 using Sensor_Service_Software.UserControls.ViewModel;
 using MvvmFoundation.Wpf;
 using ModbusLib;

@@ -2,7 +2,6 @@ using FaModbusNs;
 using Sensor_Service_Software.FA5xx.Model;
 using Sensor_Service_Software.FA5xx.ViewModel;
 using Sensor_Service_Software.KM;
-using Sensor_Service_Software.KM.Model;
 using Sensor_Service_Software.KM.ViewModel;
 using Sensor_Service_Software.UserControls.ViewModel;
 using MvvmFoundation.Wpf;

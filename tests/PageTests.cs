@@ -4,6 +4,8 @@ using FaModbusNs;
 using ModbusLib;
 using Sensor_Service_Software.DeviceSpecific.ViewModel;
 using Sensor_Service_Software.FA5xx.ViewModel;
+using Sensor_Service_Software.FO5xx.ViewModel;
+using SensorData;
 using Xunit;
 
 // The service pages load and save CalPointSettings.json, so no two tests run at once.
@@ -11,13 +13,13 @@ using Xunit;
 
 namespace Sensor_Service_Software.Tests
 {
-    public class FaTests
+    public class PageTests
     {
         private readonly CsModbus _modbus = new CsModbus();
         private readonly Theme _theme = new Theme("Light");
 
         [Fact]
-        public void ServicePagesWriteToTheSensor()
+        public void FaServicePagesWriteToTheSensor()
         {
             FaServiceVM vm = new FaServiceVM(_modbus, _theme);
             vm.FilterGradeData.FilterGrade = 3;
@@ -32,8 +34,9 @@ namespace Sensor_Service_Software.Tests
             Assert.Equal(new object[] { 3u, 21f, 4f, -60f, 60f, 5f, -40f }, new object[]
             {
                 vm.FilterGradeData.FilterGrade, vm.AmbientTemperatureData.AmbientTemperature,
-                vm.AnalogOutputCalibrationData.Calibration4mA, vm.FaAutoCalibrationBoundaryData.LowerBoundary, vm.FaAutoCalibrationBoundaryData.UpperBoundary,
-                vm.FaStandardOffsetData.StandardOffset, vm.FaOnePointCalibrationData.ReferenceValue
+                vm.AnalogOutputCalibrationData.Calibration4mA, vm.FaAutoCalibrationBoundaryData.LowerBoundary,
+                vm.FaAutoCalibrationBoundaryData.UpperBoundary, vm.FaStandardOffsetData.StandardOffset,
+                vm.FaOnePointCalibrationData.ReferenceValue
             });
         }
 
@@ -76,7 +79,7 @@ namespace Sensor_Service_Software.Tests
         }
 
         [Fact]
-        public void SettingsPagesWriteToTheSensor()
+        public void FaSettingsPagesWriteToTheSensor()
         {
             FaSettingsVM vm = new FaSettingsVM(_modbus);
             vm.GeneralSettingsData.ModbusAddress = 17;
@@ -87,6 +90,67 @@ namespace Sensor_Service_Software.Tests
             Assert.Equal(17u, vm.GeneralSettingsData.ModbusAddress);
             Assert.Equal(6, vm.SystemPressureData.SystemPressure);
             Assert.True(vm.OnePointCalibrationSettingsData.OnePointCalibrationEnabled);
+        }
+
+        [Fact]
+        public void FoPagesWriteToTheSensor()
+        {
+            FoServiceVM service = new FoServiceVM(_modbus);
+            service.CalibrationData.ReferenceValue = 2;
+            service.OilParameterData.ParameterA = -7;
+            service.OilParameterData.ParameterB = 1500;
+            new FoSettingsVM(_modbus).OilSelectionData.OilName = eOilName.Custom;
+
+            service = new FoServiceVM(_modbus);
+            FoOilSelectionVM oil = new FoSettingsVM(_modbus).OilSelectionData;
+            Assert.Equal(new object[] { 2f, -7f, 1500f, eOilName.Custom, "Lubrication / Hydraulic" }, new object[]
+            {
+                service.CalibrationData.ReferenceValue, service.OilParameterData.ParameterA,
+                service.OilParameterData.ParameterB, oil.OilName, oil.OilNames[eOilName.Lubrication]
+            });
+        }
+
+        [Fact]
+        public void KmSignatureGetsTheFaPages()
+        {
+            uint km = SensorType.GetCodeSignature(eType.KM);
+            KmServiceVM service = new KmServiceVM(_modbus, km, _theme);
+            KmSettingsVM settings = new KmSettingsVM(_modbus, km);
+            Assert.Null(service.FactoryOffsetsData);
+            Assert.NotNull(service.FaOnePointCalibrationData);
+            Assert.Null(settings.UserOffsetsData);
+            Assert.NotNull(settings.OnePointCalibrationSettingsData);
+        }
+
+        [Fact]
+        public void OtherSignatureGetsTheOffsetPages()
+        {
+            KmServiceVM service = new KmServiceVM(_modbus, 7, _theme);
+            KmSettingsVM settings = new KmSettingsVM(_modbus, 7);
+            Assert.Null(service.FaOnePointCalibrationData);
+            Assert.Null(settings.OnePointCalibrationSettingsData);
+            service.FactoryOffsetsData.FactoryOffset = 1;
+            settings.UserOffsetsData.UserOffset = 2;
+
+            service = new KmServiceVM(_modbus, 7, _theme);
+            settings = new KmSettingsVM(_modbus, 7);
+            Assert.Equal(new object[] { 7u, 1f, 7u, 2f }, new object[]
+            {
+                service.FactoryOffsetsData.CodeSignature, service.FactoryOffsetsData.FactoryOffset,
+                settings.UserOffsetsData.CodeSignature, settings.UserOffsetsData.UserOffset
+            });
+        }
+
+        [Fact]
+        public void OcPagesWriteToTheSensor()
+        {
+            OcServiceVM vm = new OcServiceVM(_modbus);
+            vm.OcCalibrationData.ReferenceValue = 3;
+            vm.OcCalibrationAdjustmentData.AdjustmentFactor = 2;
+
+            vm = new OcServiceVM(_modbus);
+            Assert.Equal(3, vm.OcCalibrationData.ReferenceValue);
+            Assert.Equal(2, vm.OcCalibrationAdjustmentData.AdjustmentFactor);
         }
     }
 }
