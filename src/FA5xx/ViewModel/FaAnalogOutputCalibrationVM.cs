@@ -20,7 +20,13 @@ namespace Sensor_Service_Software.FA5xx.ViewModel
         public eAnalogCalibrationVersion CalibrationVersion
         {
             get { return _calibrationVersion; }
-            set { _calibrationVersion = value; RaisePropertyChanged("CalibrationVersion"); RaisePropertyChanged("Calibration4mA"); RaisePropertyChanged("Calibration20mA"); }
+            set
+            {
+                _calibrationVersion = value;
+                RaisePropertyChanged("CalibrationVersion");
+                RaisePropertyChanged("Calibration4mA");
+                RaisePropertyChanged("Calibration20mA");
+            }
         }
 
         public float Calibration4mA
